@@ -23,9 +23,7 @@ public class DrowningMechanic : MonoBehaviour
 
     void OnTriggerEnter2D(Collider2D collision)
     {
-        // Also requires a 3D Collider on the player, so a player with only 2D colliders is never
-        // detected.
-        if (collision.gameObject == player && player.GetComponent<Collider>() != null)
+        if (collision.gameObject == player && player.GetComponent<Collider2D>() != null)
         {
             Debug.Log($"Player {player.name} entered water at position: {transform.position}");
             isPlayerInWater = true;
@@ -37,7 +35,7 @@ public class DrowningMechanic : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D collision)
     {
-        if (collision.gameObject == player && player.GetComponent<Collider>() != null)
+        if (collision.gameObject == player && player.GetComponent<Collider2D>() != null)
         {
             Debug.Log($"Player {player.name} exited water at position: {transform.position}");
             isPlayerInWater = false;

@@ -30,6 +30,6 @@ public class GlitchSpawner : MonoBehaviour
         // x is drawn between -spawnrange.x and spawnrange.y, and y between 2·spawnrange.x and
         // 2·spawnrange.y; with the default (1, 1) y is always 2.
         randomPosition = transform.position + new Vector3 (Random.Range(spawnrange.x * -1, spawnrange.y), Random.Range(spawnrange.x * 2, spawnrange.y * 2), 0);
-        Instantiate(glitches[Random.Range(0, glitches.Length)], transform.position + randomPosition, Quaternion.identity);
+        Instantiate(glitches[Random.Range(0, glitches.Length)], randomPosition, Quaternion.identity);
     }
 }

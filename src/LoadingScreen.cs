@@ -53,5 +53,6 @@ public class LoadingScreen : MonoBehaviour
 
     public void HideLoadingScreen()
     {
+        gameObject.SetActive(false);
     }
 }

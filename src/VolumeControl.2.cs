@@ -9,6 +9,6 @@ public class VolumeControl : MonoBehaviour
     private void Awake()
     {
         // With no saved value GetFloat returns 0, so the audio starts muted.
-        GetComponent<AudioSource>().volume = PlayerPrefs.GetFloat("Volume");
+        GetComponent<AudioSource>().volume = PlayerPrefs.GetFloat("MasterVolume");
     }
 }

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot{
     /// references inside it go with it.
     /// </summary>
     [Preserve]
-    public class AotStubs{
+    public partial class AotStubs{
         /// <summary>
         /// Names follow Namespace_Type_op_Operator with dots replaced by underscores, and a type's
         /// stubs sit together. To cover another operator, copy a whole method and change only its
