@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts a fresh world with an empty active scene "Test" and records what is logged.</summary>
+public abstract class HostTest
+{
+    protected readonly List<(string text, LogType type)> log = new List<(string, LogType)>();
+
+    protected HostTest()
+    {
+        Host.Reset("Test");
+        Application.logMessageReceived += (text, stackTrace, type) => log.Add((text, type));
+    }
+
+    protected static T Add<T>(string name = "Object") where T : Component => new GameObject(name).AddComponent<T>();
+
+    protected bool Logged(LogType type, string text) => log.Contains((text, type));
+
+    protected static string ActiveScene => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;
+
+    protected static void Near(Vector3 expected, Vector3 actual, float tolerance = 1e-3f)
+    {
+        Assert.True(Vector3.Distance(expected, actual) <= tolerance, $"expected {expected}, got {actual}");
+    }
+}
