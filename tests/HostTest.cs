@@ -12,6 +12,7 @@ public abstract class HostTest
     protected HostTest()
     {
         Host.Reset("Test");
+        Probe.all.Clear();
         Application.logMessageReceived += (text, stackTrace, type) => log.Add((text, type));
     }
 
@@ -25,4 +26,12 @@ public abstract class HostTest
     {
         Assert.True(Vector3.Distance(expected, actual) <= tolerance, $"expected {expected}, got {actual}");
     }
+}
+
+/// <summary>Marks objects, prefab copies among them, so a test can find them: every Probe that wakes is listed.</summary>
+public class Probe : MonoBehaviour
+{
+    public static readonly List<Probe> all = new List<Probe>();
+
+    void Awake() => all.Add(this);
 }
