@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -86,6 +87,7 @@ public class PlayerAndScrollingTests : HostTest
     [Fact]
     public void SpriteJitter_stays_within_maxJitter_of_its_start()
     {
+        Random.InitState(9);
         var jitter = Add<SpriteJitter>();
         jitter.transform.localPosition = new Vector3(1f, 2f, 0f);
         jitter.maxJitterX = 0.1f;
@@ -99,7 +101,8 @@ public class PlayerAndScrollingTests : HostTest
             Assert.InRange(p.y, 1.8f, 2.2f);
             seen.Add(p);
         }
-        Assert.True(seen.Count > 30);
+        Assert.True(seen.Select(p => p.x).Distinct().Count() > 30);
+        Assert.True(seen.Select(p => p.y).Distinct().Count() > 30);
     }
 
     [Fact]

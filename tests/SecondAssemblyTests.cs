@@ -18,6 +18,7 @@ public class SecondAssemblyTests : HostTest
     [Fact]
     public void EntitySpawner_places_a_copy_near_itself_each_cooldown()
     {
+        Random.InitState(6);
         var spawner = Add<Second::EntitySpawner>();
         spawner.transform.position = new Vector3(10f, 0f, 5f);
         Host.SetField(spawner, "entityPrefab", Prefab<SpriteRenderer>("Entity").gameObject);
@@ -183,7 +184,9 @@ public class SecondAssemblyTests : HostTest
             was = audio.isPlaying;
         }
         Assert.True(starts.Count > 7);
-        for (int i = 1; i < starts.Count; i++) Assert.InRange(starts[i] - starts[i - 1], 1f, 2.125f);
+        var waits = starts.Skip(1).Select((t, i) => t - starts[i]).ToArray();
+        Assert.All(waits, wait => Assert.InRange(wait, 1f, 2.125f));
+        Assert.True(waits.Distinct().Count() > 3);
         Assert.Equal(2, played.Count);
     }
 
@@ -262,6 +265,7 @@ public class SecondAssemblyTests : HostTest
     [Fact]
     public void SpriteJitter_jumps_up_to_positionRange_at_random_intervals()
     {
+        Random.InitState(6);
         var jitter = Add<Second::SpriteJitter>();
         jitter.transform.position = new Vector3(1f, 1f, 3f);
         Host.SetField(jitter, "positionRange", 0.5f);

@@ -86,6 +86,7 @@ public class SpriteTests : HostTest
     [Fact]
     public void GlitchEffect_shakes_and_tints_the_camera_then_resets_it()
     {
+        Random.InitState(1);
         var camera = Add<Camera>("Camera");
         camera.transform.position = new Vector3(5f, 5f, -10f);
         var effect = camera.gameObject.AddComponent<GlitchEffect>();

@@ -100,19 +100,11 @@ namespace UnityEngine
 
         static float Fade(float t) => t * t * t * (t * (t * 6f - 15f) + 10f);
 
+        /// <summary>Eight gradients, none along an axis, so no line of the lattice is flat.</summary>
         static float Gradient(int hash, float x, float y)
         {
-            switch (hash & 7)
-            {
-                case 0: return x + y;
-                case 1: return -x + y;
-                case 2: return x - y;
-                case 3: return -x - y;
-                case 4: return x;
-                case 5: return -x;
-                case 6: return y;
-                default: return -y;
-            }
+            float gx = (hash & 1) == 0 ? 1f : 0.5f, gy = 1.5f - gx;
+            return ((hash & 2) == 0 ? gx : -gx) * x + ((hash & 4) == 0 ? gy : -gy) * y;
         }
 
         /// <summary>Gradient noise on a lattice of random gradients, smooth and about 0..1.</summary>
