@@ -43,7 +43,7 @@ namespace UnityEngine
         {
             bool was = Receives;
             m_Active = value;
-            if (was && !Receives) Engine.StopCoroutines(this);
+            if (was && !Receives) Engine.StopCoroutines();
             if (!was && Receives) Engine.AwakeTree(this);
         }
 
