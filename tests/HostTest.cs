@@ -18,6 +18,9 @@ public abstract class HostTest
 
     protected static T Add<T>(string name = "Object") where T : Component => new GameObject(name).AddComponent<T>();
 
+    /// <summary>A clip of the given length, sampled at 1000 Hz.</summary>
+    protected static AudioClip Clip(string name, float seconds) => AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false);
+
     protected bool Logged(LogType type, string text) => log.Contains((text, type));
 
     protected static string ActiveScene => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;

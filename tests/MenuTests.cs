@@ -6,8 +6,6 @@ using Xunit;
 
 public class MenuTests : HostTest
 {
-    static AudioClip Clip(string name, float seconds) => AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false);
-
     [Fact]
     public void ButtonSoundPlayer_plays_its_sound_once_per_click()
     {
@@ -141,8 +139,6 @@ public class MenuTests : HostTest
 
 public class AudioTests : HostTest
 {
-    static AudioClip Clip(string name, float seconds) => AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false);
-
     [Fact]
     public void RandomSoundLooper_plays_random_clips_back_to_back_at_random_volumes()
     {

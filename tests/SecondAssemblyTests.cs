@@ -72,7 +72,7 @@ public class SecondAssemblyTests : HostTest
         Host.SetField(effect, "glitchSpawners", new[] { parts[2] });
         Host.SetField(effect, "lifetime", 1f);
         Host.Frame(0.25f);
-        audio.clip = AudioClip.Create("noise", 10000, 1, 1000, false);
+        audio.clip = Clip("noise", 10f);
         audio.pitch = 2f;
         audio.Play();
         effect.Activate();
@@ -170,7 +170,7 @@ public class SecondAssemblyTests : HostTest
         Random.InitState(4);
         var looper = Add<Second::RandomSoundLooper>();
         var audio = looper.gameObject.AddComponent<AudioSource>();
-        var clips = new[] { AudioClip.Create("a", 250, 1, 1000, false), AudioClip.Create("b", 250, 1, 1000, false) };
+        var clips = new[] { Clip("a", 0.25f), Clip("b", 0.25f) };
         Host.SetField(looper, "audioClips", clips);
         Host.SetField(looper, "minTime", 1f);
         Host.SetField(looper, "maxTime", 2f);
