@@ -28,6 +28,6 @@ public class FigureEightMovement : MonoBehaviour
         float y = Mathf.Sin(time * 2) * (height / 2);
 
         // Update the object's position
-        transform.position = center + new Vector3(x, y, transform.position.z);
+        transform.position = new Vector3(center.x + x, center.y + y, transform.position.z);
     }
 }

@@ -35,6 +35,8 @@ public class SceneSwitcher : MonoBehaviour
         GameObject l = Instantiate(loadingScreen);
         // Keeps the overlay alive across the scene change so it can play its exit.
         DontDestroyOnLoad(l);
+        // The switcher goes along too, so this coroutine lives to tell the overlay.
+        DontDestroyOnLoad(gameObject);
         yield return new WaitForSeconds(1.5f);
 
         AsyncOperation loadOperation = SceneManager.LoadSceneAsync(sceneName);
@@ -48,5 +50,6 @@ public class SceneSwitcher : MonoBehaviour
         // returned.
         LoadingScreen loadingScreenScript = FindObjectOfType<LoadingScreen>();
         loadingScreenScript.SceneLoaded();
+        Destroy(gameObject);
     }
 }

@@ -8,14 +8,15 @@ public class MovementTests : HostTest
     public void FigureEightMovement_traces_its_eight_around_the_center()
     {
         var eight = Add<FigureEightMovement>();
-        eight.center = new Vector3(1f, 2f, 0f);
+        eight.transform.position = new Vector3(0f, 0f, 1f);
+        eight.center = new Vector3(1f, 2f, 0.5f);
         eight.width = 2f;
         eight.height = 4f;
         for (int frame = 1; frame <= 8; frame++)
         {
             Host.Frame(0.25f);
             float t = frame * 0.25f;
-            Near(new Vector3(1f + Mathf.Sin(t) * 2f, 2f + Mathf.Sin(2f * t) * 2f, 0f), eight.transform.position);
+            Near(new Vector3(1f + Mathf.Sin(t) * 2f, 2f + Mathf.Sin(2f * t) * 2f, 1f), eight.transform.position);
         }
     }
 

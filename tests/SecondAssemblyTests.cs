@@ -213,6 +213,9 @@ public class SecondAssemblyTests : HostTest
         Animator prefabAnimator = ScreenWithAnimator(prefab.gameObject);
         var switcher = Add<Second::SceneSwitcher>();
         Host.SetField(switcher, "loadingScreen", prefab.gameObject);
+        var oldObject = new GameObject("Old");
+        bool oldGoneAtLoad = false;
+        UnityEngine.SceneManagement.SceneManager.sceneLoaded += (scene, mode) => oldGoneAtLoad = !oldObject;
         switcher.LoadSceneSingle("Level");
         Host.Frame(0.25f, 7);
         Assert.Null(Object.FindObjectOfType<Second::LoadingScreen>());
@@ -226,10 +229,11 @@ public class SecondAssemblyTests : HostTest
         Assert.False(animator.GetBool("SceneLoaded"));
         Host.Frame(0.25f);
         Assert.Equal("Level", ActiveScene);
+        Assert.True(oldGoneAtLoad);
         Assert.True(animator.GetBool("SceneLoaded"));
+        Assert.False(switcher);
         Host.Frame(0.25f);
         Assert.True(screen);
-        Assert.False(switcher);
     }
 
     [Fact]

@@ -60,7 +60,8 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine
 {
-    /// <summary>A scene load: progress rises a third of 0.9 each frame, then the scene is activated and done.</summary>
+    /// <summary>A scene load: progress rises a third of 0.9 each frame, then the active scene is unloaded, the new one
+    /// activated and the load done.</summary>
     public class AsyncOperation : YieldInstruction
     {
         readonly string sceneName;
@@ -76,7 +77,8 @@ namespace UnityEngine
             if (++frames <= 3) return;
             isDone = true;
             Engine.loads.Remove(this);
-            Engine.unloadAtEndOfFrame = Engine.Activate(sceneName);
+            Engine.Unload(Engine.activeScene);
+            Engine.Activate(sceneName);
         }
     }
 }
