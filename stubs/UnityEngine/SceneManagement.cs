@@ -77,7 +77,6 @@ namespace UnityEngine
             if (++frames <= 3) return;
             isDone = true;
             Engine.loads.Remove(this);
-            Engine.Unload(Engine.activeScene);
             Engine.Activate(sceneName);
         }
     }
