@@ -32,13 +32,13 @@ public class GlitchEffect : MonoBehaviour
     private System.Collections.IEnumerator GlitchCoroutine()
     {
         float elapsedTime = 0f;
+        Vector3 originalPosition = cam.transform.position;
 
         while (elapsedTime < glitchDuration)
         {
             elapsedTime += Time.deltaTime;
 
             // Random camera position shake
-            Vector3 originalPosition = cam.transform.position;
             // Offsets build up across frames until the periodic reset below, so the drift can grow
             // beyond shakeIntensity.
             cam.transform.position += new Vector3(
@@ -59,7 +59,6 @@ public class GlitchEffect : MonoBehaviour
             if (glitchTimer > glitchFrequency)
             {
                 glitchTimer = 0f;
-                // Restores only this frame's position, not the one from before the shake began.
                 cam.transform.position = originalPosition;
             }
 

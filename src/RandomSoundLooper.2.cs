@@ -27,9 +27,9 @@ public class RandomSoundLooper : MonoBehaviour
 
     void Loop()
     {
-        audioSource.Play();
         // audioClips must not be empty, or the index pick has nothing to return.
         audioSource.clip = audioClips[Random.Range(0, audioClips.Length)];
+        audioSource.Play();
         // The string must match the method name exactly; renaming Loop silently stops the cycle.
         Invoke("Loop", Random.Range(minTime, maxTime));
     }

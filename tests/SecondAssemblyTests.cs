@@ -174,7 +174,7 @@ public class SecondAssemblyTests : HostTest
         Host.SetField(looper, "audioClips", clips);
         Host.SetField(looper, "minTime", 1f);
         Host.SetField(looper, "maxTime", 2f);
-        var starts = new System.Collections.Generic.List<float> { 0.125f };
+        var starts = new System.Collections.Generic.List<float>();
         var played = new System.Collections.Generic.HashSet<AudioClip>();
         bool was = false;
         for (int i = 0; i < 120; i++)
