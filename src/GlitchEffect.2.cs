@@ -20,8 +20,8 @@ public class GlitchEffect : MonoBehaviour
     /// <summary>
     /// These stored positions start at the origin and are not changed by the shown code.
     /// </summary>
-    Vector3 originalPosition = new Vector3(0f, 0f, 0f);
-    Vector3 originalCameraPosition = new Vector3(0f, 0f, 0f);
+    Vector3 originalPosition = Vector3.zero;
+    Vector3 originalCameraPosition = Vector3.zero;
     // Start is called before the first frame update
     void Start()
     {

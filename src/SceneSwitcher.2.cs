@@ -32,9 +32,9 @@ public class SceneSwitcher : MonoBehaviour
         // Two seconds pass before the loading screen shows, then another 1.5 before loading
         // starts, so a switch takes at least 3.5 seconds.
         yield return new WaitForSeconds(2f);
-        GameObject l = Instantiate(loadingScreen);
+        GameObject loadingScreenObject = Instantiate(loadingScreen);
         // Keeps the overlay alive across the scene change so it can play its exit.
-        DontDestroyOnLoad(l);
+        DontDestroyOnLoad(loadingScreenObject);
         // The switcher goes along too, so this coroutine lives to tell the overlay.
         DontDestroyOnLoad(gameObject);
         yield return new WaitForSeconds(1.5f);

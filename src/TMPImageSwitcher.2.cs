@@ -9,10 +9,10 @@ public class TMPImageSwitcher : MonoBehaviour
 {
     void Awake()
     {
-        int defaultWw = 50;
+        int defaultWeight = 50;
         var tmp = GetComponent<TextMeshProUGUI>();
         // The sprite asset's material is shared, so the change reaches every text that uses it.
-        tmp.spriteAsset.material.SetFloat(ShaderUtilities.ID_WeightNormal, defaultWw);
-        tmp.fontMaterial.SetFloat(ShaderUtilities.ID_WeightNormal, defaultWw);
+        tmp.spriteAsset.material.SetFloat(ShaderUtilities.ID_WeightNormal, defaultWeight);
+        tmp.fontMaterial.SetFloat(ShaderUtilities.ID_WeightNormal, defaultWeight);
     }
 }
